@@ -3,6 +3,7 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
+using Avalonia.Media;
 using Avalonia.Styling;
 
 namespace CompiledAvaloniaXaml
@@ -39,12 +40,12 @@ namespace CompiledAvaloniaXaml
 
             // Each brush is stored as a deferred entry, so its builder runs on first lookup rather
             // than here, and errors in a builder surface only when that key is first requested.
-            AddDeferredResource(_, "Core.Surface", (IntPtr)(delegate*<IServiceProvider, object>)&CoreThemeBuilders.Build_1, __context);
-            AddDeferredResource(_, "Core.Panel", (IntPtr)(delegate*<IServiceProvider, object>)&CoreThemeBuilders.Build_2, __context);
-            AddDeferredResource(_, "Core.Text.Primary", (IntPtr)(delegate*<IServiceProvider, object>)&CoreThemeBuilders.Build_3, __context);
-            AddDeferredResource(_, "Core.Text.Secondary", (IntPtr)(delegate*<IServiceProvider, object>)&CoreThemeBuilders.Build_4, __context);
-            AddDeferredResource(_, "Core.Brand.Primary", (IntPtr)(delegate*<IServiceProvider, object>)&CoreThemeBuilders.Build_5, __context);
-            AddDeferredResource(_, "Core.Border", (IntPtr)(delegate*<IServiceProvider, object>)&CoreThemeBuilders.Build_6, __context);
+            AddDeferredResource(_, "Core.Surface", (IntPtr)(delegate*<IServiceProvider, object>)&BrushFactories.SemanticSurfaceBrush, __context);
+            AddDeferredResource(_, "Core.Panel", (IntPtr)(delegate*<IServiceProvider, object>)&BrushFactories.SemanticSurfaceAltBrush, __context);
+            AddDeferredResource(_, "Core.Text.Primary", (IntPtr)(delegate*<IServiceProvider, object>)&BrushFactories.SemanticTextBrush, __context);
+            AddDeferredResource(_, "Core.Text.Secondary", (IntPtr)(delegate*<IServiceProvider, object>)&BrushFactories.SemanticTextSecondaryBrush, __context);
+            AddDeferredResource(_, "Core.Brand.Primary", (IntPtr)(delegate*<IServiceProvider, object>)&BrushFactories.BrandPrimaryBrush, __context);
+            AddDeferredResource(_, "Core.Border", (IntPtr)(delegate*<IServiceProvider, object>)&BrushFactories.SemanticBorderBrush, __context);
 
             // Push and pop must stay balanced; the parent stack is what resource lookups during
             // loading walk to find enclosing dictionaries.
@@ -108,6 +109,40 @@ namespace CompiledAvaloniaXaml
             var result = new ResourceDictionary();
             PopulateIconResources(serviceProvider, result);
             return result;
+        }
+
+        /// <summary>
+        /// The icon art is not in the project: each icon is a blank placeholder geometry.
+        /// </summary>
+        private static class IconBuilders
+        {
+            public static object Build_1(IServiceProvider e) => new StreamGeometry();
+            public static object Build_2(IServiceProvider e) => new StreamGeometry();
+            public static object Build_3(IServiceProvider e) => new StreamGeometry();
+            public static object Build_4(IServiceProvider e) => new StreamGeometry();
+            public static object Build_5(IServiceProvider e) => new StreamGeometry();
+            public static object Build_6(IServiceProvider e) => new StreamGeometry();
+            public static object Build_7(IServiceProvider e) => new StreamGeometry();
+            public static object Build_8(IServiceProvider e) => new StreamGeometry();
+            public static object Build_9(IServiceProvider e) => new StreamGeometry();
+            public static object Build_10(IServiceProvider e) => new StreamGeometry();
+            public static object Build_11(IServiceProvider e) => new StreamGeometry();
+            public static object Build_12(IServiceProvider e) => new StreamGeometry();
+            public static object Build_13(IServiceProvider e) => new StreamGeometry();
+            public static object Build_14(IServiceProvider e) => new StreamGeometry();
+            public static object Build_15(IServiceProvider e) => new StreamGeometry();
+            public static object Build_16(IServiceProvider e) => new StreamGeometry();
+            public static object Build_17(IServiceProvider e) => new StreamGeometry();
+            public static object Build_18(IServiceProvider e) => new StreamGeometry();
+            public static object Build_19(IServiceProvider e) => new StreamGeometry();
+            public static object Build_20(IServiceProvider e) => new StreamGeometry();
+            public static object Build_21(IServiceProvider e) => new StreamGeometry();
+            public static object Build_22(IServiceProvider e) => new StreamGeometry();
+            public static object Build_23(IServiceProvider e) => new StreamGeometry();
+            public static object Build_24(IServiceProvider e) => new StreamGeometry();
+            public static object Build_25(IServiceProvider e) => new StreamGeometry();
+            public static object Build_26(IServiceProvider e) => new StreamGeometry();
+            public static object Build_27(IServiceProvider e) => new StreamGeometry();
         }
 
         public static void PopulateControlStyles(IServiceProvider serviceProvider, Styles _)

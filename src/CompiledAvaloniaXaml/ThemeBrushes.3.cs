@@ -234,12 +234,12 @@ namespace CompiledAvaloniaXaml
             resources.MergedDictionaries.Add(CreateMotion(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(ctx)));
             // Deferred entries are built on first lookup, not while the theme is being populated.
             // Any failure in a builder therefore appears at the point where the key is first used.
-            resources.AddDeferred("Core.Surface", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&DeferredBuilders.Build_1), ctx));
-            resources.AddDeferred("Core.Panel", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&DeferredBuilders.Build_2), ctx));
-            resources.AddDeferred("Core.Text.Primary", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&DeferredBuilders.Build_3), ctx));
-            resources.AddDeferred("Core.Text.Secondary", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&DeferredBuilders.Build_4), ctx));
-            resources.AddDeferred("Core.Brand.Primary", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&DeferredBuilders.Build_5), ctx));
-            resources.AddDeferred("Core.Border", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&DeferredBuilders.Build_6), ctx));
+            resources.AddDeferred("Core.Surface", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&BrushFactories.SemanticSurfaceBrush), ctx));
+            resources.AddDeferred("Core.Panel", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&BrushFactories.SemanticSurfaceAltBrush), ctx));
+            resources.AddDeferred("Core.Text.Primary", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&BrushFactories.SemanticTextBrush), ctx));
+            resources.AddDeferred("Core.Text.Secondary", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&BrushFactories.SemanticTextSecondaryBrush), ctx));
+            resources.AddDeferred("Core.Brand.Primary", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&BrushFactories.BrandPrimaryBrush), ctx));
+            resources.AddDeferred("Core.Border", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)(&BrushFactories.SemanticBorderBrush), ctx));
             ctx.PopParent();
 
             // Resources are attached before FluentTheme is added, so the token keys are already

@@ -16,7 +16,7 @@ namespace CompiledAvaloniaXaml
             // Avalonia searches merged dictionaries from last to first. The core theme is added
             // after this one, so it wins on any key both define. Swapping these two lines changes
             // which value is used.
-            dictionary.MergedDictionaries.Add((IResourceProvider)CreateResourceDictionary(serviceProvider));
+            dictionary.MergedDictionaries.Add((IResourceProvider)Build(serviceProvider));
             dictionary.MergedDictionaries.Add((IResourceProvider)CreateCoreTheme(serviceProvider));
 
             // Setting Key to the same variant used in ThemeDictionaries.Add keeps the dictionary's

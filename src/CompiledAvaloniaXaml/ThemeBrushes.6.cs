@@ -12,6 +12,8 @@ public partial class ThemeBrushes
         /// Each factory maps one brush to one colour key; the key string must match the colour
         /// resource name exactly, since a misspelt key is only caught by the lookup in CreateBrush.
         /// </summary>
+        public static object BrandAccentBrush(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "brand.accent");
+
         public static object BrandInfoBrush(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "brand.info");
 
         public static object BrandPrimaryBrush(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "brand.primary");
@@ -81,27 +83,5 @@ public partial class ThemeBrushes
         /// class.
         /// </summary>
         public static object StateInfo1Brush(IServiceProvider serviceProvider) => CreateBrush(serviceProvider, "state.info.1");
-
-        /// <summary>
-        /// Creates a solid brush whose colour is the static colour resource with the given key.
-        /// </summary>
-        private static SolidColorBrush CreateBrush(IServiceProvider serviceProvider, string colorKey)
-        {
-            // A fresh brush is created on every call, so each consumer gets its own instance and
-            // setting Color on one does not affect the others.
-            var brush = new SolidColorBrush();
-            // The lookup resolves against the XAML context carried by serviceProvider, so the
-            // colour key must be reachable as a static resource from where the brush is requested;
-            // it is read once and later changes to that colour resource do not reach this brush.
-            var value = new StaticResourceExtension(colorKey).ProvideValue(serviceProvider);
-            // If the resource lookup yields anything other than a Color, for example a brush or an
-            // unresolved value, the colour is left unset and a brush with the default colour is
-            // still returned rather than throwing.
-            if (value is Color color)
-            {
-                brush.Color = color;
-            }
-            return brush;
-        }
     }
 }

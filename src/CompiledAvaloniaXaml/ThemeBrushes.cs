@@ -1,6 +1,5 @@
 namespace CompiledAvaloniaXaml
 {
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class ThemeBrushes
     {
         public static global::Avalonia.Controls.ResourceDictionary Build(global::System.IServiceProvider serviceProvider)

@@ -30,7 +30,7 @@ namespace CompiledAvaloniaXaml
         context.ProvideTargetProperty = null;
         // The resolved value is assigned through a dynamic setter because ProvideValue returns
         // object rather than a typed Color.
-        global::CompiledAvaloniaXaml.XamlDynamicSetters.bu(brush, color);
+        XamlDynamicSetters.bu(brush, color);
         context.PopParent();
         return brush;
     }
@@ -39,6 +39,8 @@ namespace CompiledAvaloniaXaml
     /// Each builder differs only in its token key; the key must match a colour resource name
     /// exactly or the lookup fails.
     /// </summary>
+    public static object BuildCoreGray1Brush(global::System.IServiceProvider e) => CreateBrush(e, "core.gray.1");
+
     public static object BuildCoreGray10Brush(global::System.IServiceProvider e) => CreateBrush(e, "core.gray.10");
 
     public static object BuildCoreGray11Brush(global::System.IServiceProvider e) => CreateBrush(e, "core.gray.11");

@@ -122,6 +122,58 @@ public partial class ThemeBrushes
             CreateColorBrush(serviceProvider, "semantic.surface-alt");
 
         /// <summary>
+        /// The light sidebar background takes the surface-alt colour, as its dark counterpart does.
+        /// </summary>
+        public static object BuildSidebarBackgroundBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.surface-alt");
+
+        /// <summary>
+        /// No darker palette exists, so each dark builder resolves the token of its light
+        /// counterpart.
+        /// </summary>
+        public static object BuildDarkTextPrimaryBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.text");
+
+        public static object BuildDarkTextSecondaryBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.text-secondary");
+
+        public static object BuildDarkTextTertiaryBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.muted");
+
+        public static object BuildDarkAccentBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "brand.primary");
+
+        public static object BuildDarkIconOnAccentBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.text-inverse");
+
+        public static object BuildDarkIconOnSidebarBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.text");
+
+        public static object BuildDarkErrorBannerBackgroundBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "state.error");
+
+        public static object BuildDarkErrorBannerForegroundBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.text-inverse");
+
+        public static object BuildDarkStatusDotRunningBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "state.success");
+
+        public static object BuildDarkStatusDotStoppedBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "state.error");
+
+        public static object BuildDarkStatusDotBorderBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.border-strong");
+
+        public static object BuildDarkAddButtonBackgroundBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.surface-alt");
+
+        public static object BuildDarkAddButtonIconBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.text");
+
+        public static object BuildDarkCodeBlockBackgroundBrush(IServiceProvider serviceProvider) =>
+            CreateColorBrush(serviceProvider, "semantic.surface-alt");
+
+        /// <summary>
         /// Builds a new brush on every call, so builders that share a key still return separate
         /// instances. A new brush has no colour set until a Color resource is found.
         /// </summary>
