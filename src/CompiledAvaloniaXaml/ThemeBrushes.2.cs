@@ -19,6 +19,8 @@ namespace CompiledAvaloniaXaml
             // tokens are added or removed, or the dictionary will be resized again part-way
             // through.
             resources.EnsureCapacity(resources.Count + 181);
+            // The deferred brushes keep this context, which holds the dictionary, so they find
+            // their colour keys here when first looked up.
             var context = new XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { SharedValues.Singleton }, "avares://Core.Avalonia/Themes/Generated/Semantic.axaml");
             context.RootObject = resources;
             context.IntermediateRoot = resources;

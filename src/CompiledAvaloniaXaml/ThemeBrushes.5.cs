@@ -663,124 +663,19 @@ namespace CompiledAvaloniaXaml
 			}
 
 			/// <summary>
-			/// Same steps, keyed on "state.warning.4".
+			/// Steps 4 to 9 resolve their key through CreateBrushFromColorResource.
 			/// </summary>
-			public static object BuildStateWarning4Brush(IServiceProvider e)
-			{
-				XamlIlContext.Context<ResourceDictionary> context = CreateContext(e);
-				SolidColorBrush solidColorBrush = new SolidColorBrush();
-				SolidColorBrush target = solidColorBrush;
-				context.PushParent(target);
-				SolidColorBrush target2 = target;
-				StaticResourceExtension staticResourceExtension = new StaticResourceExtension("state.warning.4");
-				XamlIlContext.Context<ResourceDictionary> serviceProvider = context;
-				context.ProvideTargetProperty = SolidColorBrush.ColorProperty;
-				object instance = staticResourceExtension.ProvideValue(serviceProvider);
-				context.ProvideTargetProperty = null;
-				XamlDynamicSetters.bu(target2, instance);
-				context.PopParent();
-				return solidColorBrush;
-			}
+			public static object BuildStateWarning4Brush(IServiceProvider e) => CreateBrushFromColorResource(e, "state.warning.4");
 
-			/// <summary>
-			/// Same steps, keyed on "state.warning.5".
-			/// </summary>
-			public static object BuildStateWarning5Brush(IServiceProvider e)
-			{
-				XamlIlContext.Context<ResourceDictionary> context = CreateContext(e);
-				SolidColorBrush solidColorBrush = new SolidColorBrush();
-				SolidColorBrush target = solidColorBrush;
-				context.PushParent(target);
-				SolidColorBrush target2 = target;
-				StaticResourceExtension staticResourceExtension = new StaticResourceExtension("state.warning.5");
-				XamlIlContext.Context<ResourceDictionary> serviceProvider = context;
-				context.ProvideTargetProperty = SolidColorBrush.ColorProperty;
-				object instance = staticResourceExtension.ProvideValue(serviceProvider);
-				context.ProvideTargetProperty = null;
-				XamlDynamicSetters.bu(target2, instance);
-				context.PopParent();
-				return solidColorBrush;
-			}
+			public static object BuildStateWarning5Brush(IServiceProvider e) => CreateBrushFromColorResource(e, "state.warning.5");
 
-			/// <summary>
-			/// Same steps, keyed on "state.warning.6".
-			/// </summary>
-			public static object BuildStateWarning6Brush(IServiceProvider e)
-			{
-				XamlIlContext.Context<ResourceDictionary> context = CreateContext(e);
-				SolidColorBrush solidColorBrush = new SolidColorBrush();
-				SolidColorBrush target = solidColorBrush;
-				context.PushParent(target);
-				SolidColorBrush target2 = target;
-				StaticResourceExtension staticResourceExtension = new StaticResourceExtension("state.warning.6");
-				XamlIlContext.Context<ResourceDictionary> serviceProvider = context;
-				context.ProvideTargetProperty = SolidColorBrush.ColorProperty;
-				object instance = staticResourceExtension.ProvideValue(serviceProvider);
-				context.ProvideTargetProperty = null;
-				XamlDynamicSetters.bu(target2, instance);
-				context.PopParent();
-				return solidColorBrush;
-			}
+			public static object BuildStateWarning6Brush(IServiceProvider e) => CreateBrushFromColorResource(e, "state.warning.6");
 
-			/// <summary>
-			/// Same steps, keyed on "state.warning.7".
-			/// </summary>
-			public static object BuildStateWarning7Brush(IServiceProvider e)
-			{
-				XamlIlContext.Context<ResourceDictionary> context = CreateContext(e);
-				SolidColorBrush solidColorBrush = new SolidColorBrush();
-				SolidColorBrush target = solidColorBrush;
-				context.PushParent(target);
-				SolidColorBrush target2 = target;
-				StaticResourceExtension staticResourceExtension = new StaticResourceExtension("state.warning.7");
-				XamlIlContext.Context<ResourceDictionary> serviceProvider = context;
-				context.ProvideTargetProperty = SolidColorBrush.ColorProperty;
-				object instance = staticResourceExtension.ProvideValue(serviceProvider);
-				context.ProvideTargetProperty = null;
-				XamlDynamicSetters.bu(target2, instance);
-				context.PopParent();
-				return solidColorBrush;
-			}
+			public static object BuildStateWarning7Brush(IServiceProvider e) => CreateBrushFromColorResource(e, "state.warning.7");
 
-			/// <summary>
-			/// Same steps, keyed on "state.warning.8".
-			/// </summary>
-			public static object BuildStateWarning8Brush(IServiceProvider e)
-			{
-				XamlIlContext.Context<ResourceDictionary> context = CreateContext(e);
-				SolidColorBrush solidColorBrush = new SolidColorBrush();
-				SolidColorBrush target = solidColorBrush;
-				context.PushParent(target);
-				SolidColorBrush target2 = target;
-				StaticResourceExtension staticResourceExtension = new StaticResourceExtension("state.warning.8");
-				XamlIlContext.Context<ResourceDictionary> serviceProvider = context;
-				context.ProvideTargetProperty = SolidColorBrush.ColorProperty;
-				object instance = staticResourceExtension.ProvideValue(serviceProvider);
-				context.ProvideTargetProperty = null;
-				XamlDynamicSetters.bu(target2, instance);
-				context.PopParent();
-				return solidColorBrush;
-			}
+			public static object BuildStateWarning8Brush(IServiceProvider e) => CreateBrushFromColorResource(e, "state.warning.8");
 
-			/// <summary>
-			/// Same steps, keyed on "state.warning.9".
-			/// </summary>
-			public static object BuildStateWarning9Brush(IServiceProvider e)
-			{
-				XamlIlContext.Context<ResourceDictionary> context = CreateContext(e);
-				SolidColorBrush solidColorBrush = new SolidColorBrush();
-				SolidColorBrush target = solidColorBrush;
-				context.PushParent(target);
-				SolidColorBrush target2 = target;
-				StaticResourceExtension staticResourceExtension = new StaticResourceExtension("state.warning.9");
-				XamlIlContext.Context<ResourceDictionary> serviceProvider = context;
-				context.ProvideTargetProperty = SolidColorBrush.ColorProperty;
-				object instance = staticResourceExtension.ProvideValue(serviceProvider);
-				context.ProvideTargetProperty = null;
-				XamlDynamicSetters.bu(target2, instance);
-				context.PopParent();
-				return solidColorBrush;
-			}
+			public static object BuildStateWarning9Brush(IServiceProvider e) => CreateBrushFromColorResource(e, "state.warning.9");
 		}
 	}
 }

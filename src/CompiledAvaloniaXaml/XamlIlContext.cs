@@ -8,7 +8,7 @@ using Avalonia.Markup.Xaml.XamlIl.Runtime;
 /// Loading context of the hand-kept compiled XAML. It stands in the global namespace because
 /// Avalonia's XAML compiler writes its own CompiledAvaloniaXaml.XamlIlContext into this assembly.
 /// </summary>
-public static class XamlIlContext
+internal static class XamlIlContext
 {
     /// <summary>
     /// The service provider that markup extensions and deferred resources query while a file is

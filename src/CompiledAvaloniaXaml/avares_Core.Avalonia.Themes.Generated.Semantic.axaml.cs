@@ -212,8 +212,7 @@ namespace CompiledAvaloniaXaml
             obj2.Add((object)"state.warning", (object)global::Avalonia.Media.Color.FromUInt32(0xFFE79315u));
             obj2.AddDeferred((object)"brush.state.warning", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)(&BrushFactories.CreateWarningBrush), (global::System.IServiceProvider)context));
             obj2.Add((object)"state.warning.1", (object)global::Avalonia.Media.Color.FromUInt32(0xFFFFF7E8u));
-            // Warning brushes are built by the numbered factories 64 to 78, one per step in the
-            // listed order.
+            // Warning brushes are built by the BrushBuilders4 warning builders, one per step.
             obj2.AddDeferred((object)"brush.state.warning.1", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)(&BrushBuilders4.BuildStateWarning1Brush), (global::System.IServiceProvider)context));
             obj2.Add((object)"state.warning.10", (object)global::Avalonia.Media.Color.FromUInt32(0xFFD2810Cu));
             obj2.AddDeferred((object)"brush.state.warning.10", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)(&BrushBuilders4.BuildStateWarning10Brush), (global::System.IServiceProvider)context));
