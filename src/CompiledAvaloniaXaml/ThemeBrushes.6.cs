@@ -1,6 +1,4 @@
 using System;
-using Avalonia.Markup.Xaml.MarkupExtensions;
-using Avalonia.Media;
 
 namespace CompiledAvaloniaXaml;
 

@@ -25,7 +25,7 @@ public static class ShellCatalogProjector
                 if (!visibility.IsVisible(destination))
                     return new ShellResolvedDestination<TTarget>(destination, false, false, default);
                 var resolved = targets.TryResolve(destination, out var target);
-                return new ShellResolvedDestination<TTarget>(destination, true, resolved, resolved ? target : default);
+                return new ShellResolvedDestination<TTarget>(destination, true, resolved, target);
             })
             .ToArray();
     }
