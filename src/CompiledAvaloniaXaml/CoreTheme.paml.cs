@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml
         public static ResourceDictionary CreateCoreTheme(IServiceProvider serviceProvider)
         {
             var result = new ResourceDictionary();
-            Populate(serviceProvider, result);
+            PopulateCoreTheme(serviceProvider, result);
             return result;
         }
 

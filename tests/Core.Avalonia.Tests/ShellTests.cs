@@ -72,7 +72,7 @@ public class ShellTests
         Assert.Equal(new PixelPoint(area.X + (area.Width - (int)window.Width) / 2, area.Y + (area.Height - (int)window.Height) / 2), window.Position);
 
         window.Close();
-        Assert.Equal(1, context.Disposed);
+        Assert.Equal(0, context.Disposed);
         Assert.True(window.IsVisible);
         window.Close();
         Assert.Equal(1, context.Disposed);

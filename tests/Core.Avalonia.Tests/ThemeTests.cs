@@ -73,17 +73,18 @@ public class ThemeTests
         app.Resources.MergedDictionaries.Add(other);
         try
         {
-            var theme = ThemeBrushes.LoadCoreTheme(Caller());
-
-            AssertBrush(theme, "Core.Surface", "#FFFAFAFA");
-            AssertBrush(theme, "Core.Panel", "#FFF5F5F5");
-            AssertBrush(theme, "Core.Text.Primary", "#FF292929");
-            AssertBrush(theme, "Core.Text.Secondary", "#FF666666");
-            AssertBrush(theme, "Core.Brand.Primary", "#FF2280E0");
-            AssertBrush(theme, "Core.Border", "#FFE0E0E0");
-            Assert.Equal(700d, Get(theme, "font.weights.bold"));
-            Assert.Equal("180ms", Get(theme, "motion.duration.normal"));
-            AssertBrush(theme, "brush.core.gray.13", "#FF292929");
+            foreach (var theme in new[] { ThemeBrushes.LoadCoreTheme(Caller()), ThemeBrushes.CreateCoreTheme(Caller()) })
+            {
+                AssertBrush(theme, "Core.Surface", "#FFFAFAFA");
+                AssertBrush(theme, "Core.Panel", "#FFF5F5F5");
+                AssertBrush(theme, "Core.Text.Primary", "#FF292929");
+                AssertBrush(theme, "Core.Text.Secondary", "#FF666666");
+                AssertBrush(theme, "Core.Brand.Primary", "#FF2280E0");
+                AssertBrush(theme, "Core.Border", "#FFE0E0E0");
+                Assert.Equal(700d, Get(theme, "font.weights.bold"));
+                Assert.Equal("180ms", Get(theme, "motion.duration.normal"));
+                AssertBrush(theme, "brush.core.gray.13", "#FF292929");
+            }
         }
         finally
         {

@@ -66,14 +66,14 @@ public class ShellWindowBase : Window
 
     protected override void OnClosing(WindowClosingEventArgs e)
     {
-        if (_isDisposing)
+        base.OnClosing(e);
+        if (_isDisposing || e.Cancel)
         {
-            base.OnClosing(e);
             return;
         }
 
-        // The flag is set before disposing, so later close attempts skip the disposal. Dispose
-        // errors are swallowed.
+        // A cancelled close disposes nothing. The flag is set before disposing, so later close
+        // attempts skip the disposal. Dispose errors are swallowed.
         _isDisposing = true;
 
         if (DataContext is IDisposable disposable)
@@ -81,7 +81,5 @@ public class ShellWindowBase : Window
             try { disposable.Dispose(); }
             catch { }
         }
-
-        base.OnClosing(e);
     }
 }
